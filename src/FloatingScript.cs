@@ -26,8 +26,7 @@ public class FloatingScript : MonoBehaviour
         float floatupdiff;
         // Speed is 0.4 units per second; at 60 fps that is about 0.0067 per frame.
         floatupdiff = transform.position.y + 0.4f*Time.deltaTime;
-        Vector3 floatupvector;
-        floatupvector = transform.position;
+        Vector3 floatupvector = transform.position;
         floatupvector.y = floatupdiff;
         transform.position = floatupvector;
         yield return new WaitForSeconds(1);
@@ -38,8 +37,7 @@ public class FloatingScript : MonoBehaviour
     {
         float floatupdiff;
         floatupdiff = transform.position.y - 0.4f*Time.deltaTime;
-        Vector3 floatupvector;
-        floatupvector = transform.position;
+        Vector3 floatupvector = transform.position;
         floatupvector.y = floatupdiff;
         transform.position = floatupvector;
         yield return new WaitForSeconds(1);
